@@ -64,7 +64,7 @@ namespace WELLATRO.ClientModel
         /// <summary>
         /// 卷子列表
         /// </summary>
-        public List<PaperList> PaperInfoList { get; set; }
+        public List<PaperInfo> PaperInfoList { get; set; }
 
         /// <summary>
         /// 试卷的key,用于对试卷资源加密
